@@ -19,13 +19,13 @@ namespace JaggedArray
             }
             for (int i = 0; i < arrayA.GetLength(0); i++)
             {
-                int zz = 0;
+                int index = 0;
                 for (int j = 0; j < arrayA.GetLength(1); j++)
                 {
                     // Comparing with 0 also handles negatives: -8 % 2 is 0, but -11 % 2 is -1, not
                     // 1.
                     if (arrayA[i, j] % 2 == 0)
-                        arrayB[i][zz++] = arrayA[i, j];
+                        arrayB[i][index++] = arrayA[i, j];
                 }
             }
             for (int i = 0; i < arrayB.Length; i++)
